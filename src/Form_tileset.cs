@@ -25,6 +25,7 @@ namespace AviUtl_dortevik_StageEditor
         {
             si = stageinfo;
             InitializeComponent();
+            this.textbox_tileset_texturename.Text = si.texture;
             load_texture();
         }
         public int block
@@ -77,7 +78,7 @@ namespace AviUtl_dortevik_StageEditor
 
         private void load_texture()
         {
-            string file_name = si.texture;
+            string file_name = this.textbox_tileset_texturename.Text;
 
             if (System.IO.File.Exists(file_name) == false)
             {
@@ -96,9 +97,8 @@ namespace AviUtl_dortevik_StageEditor
             //PictureBoxに表示する
             this.pictureBox_tilelist_obj.Image = img;
 
-            // The file read above is si.texture. The textbox text is stored only afterwards, so an
-            // edited name takes effect on the next load.
-            si.texture = this.textbox_tileset_texturename.Text;
+            // The name in the text box, read above, becomes the stage's texture.
+            si.texture = file_name;
         }
         /// <summary>
         /// 使用中のリソースをすべてクリーンアップします。
