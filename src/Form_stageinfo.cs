@@ -29,6 +29,8 @@ namespace AviUtl_dortevik_StageEditor
             si.startpage = Convert.ToInt32(this.numUD_stageinfo_startpage.Value);
             si.startx = Convert.ToInt32(this.numUD_stageinfo_startx.Value);
             si.starty = Convert.ToInt32(this.numUD_stageinfo_starty.Value);
+            // Ends ShowDialog; under Mono, Hide alone leaves the main form disabled.
+            this.DialogResult = DialogResult.OK;
             this.Hide();
         }
 
@@ -37,6 +39,7 @@ namespace AviUtl_dortevik_StageEditor
         /// </summary>
         private void button_stageinfo_cancel_Click(object sender, EventArgs e)
         {
+            this.DialogResult = DialogResult.Cancel;
             this.Hide();
             init_Control();
         }
