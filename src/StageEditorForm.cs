@@ -138,9 +138,12 @@ namespace AviUtl_dortevik_StageEditor
             stageinfo.init_value();
             
             // New child forms are built each time because closing the tileset window disposes the
-            // old one.
+            // old one. The old one is disposed, and a shown tileset window is shown again as the
+            // new one, so painting and unticking use the window on screen.
+            if (F_tileset != null) F_tileset.Dispose();
             F_tileset = new Form_tileset(ref this.stageinfo);
             F_stageinfo = new Form_stageinfo(this.stageinfo);           
+            if (this.menu_main_edit_Wtileset.Checked) F_tileset.Show(this);
         }
 
         //--------------------メニューイベント---------------------
