@@ -125,9 +125,10 @@ namespace AviUtl_dortevik_StageEditor
         /// </summary>
         private void init_edit()
         {
-            // New, Open and startup all come through here, so the map, image, colour and stage
-            // info are reset together before any file is read.
+            // New, Open and startup all come through here, so the map, image, colour, stage info
+            // and file name are reset together before any file is read.
             map = new int[32, 24, 16];
+            filename = null;
 
             mapimg = new Bitmap(8192, 384);
             this.main_panel_pic.Image = mapimg;
