@@ -70,6 +70,7 @@ namespace AviUtl_dortevik_StageEditor
             p.DashStyle = DashStyle.Dash;
             g.DrawRectangle(p, sa * 16, m * 16, 16, 16);
             g.Dispose();
+            p.Dispose();
             // Index = ma * 256 + m * 16 + mm, where mm is the column within a 16-tile-wide block
             // of columns, m is the tile row and ma is that block. Example: click at (40, 72) gives
             // sa=2, m=4, ma=0, mm=2, index 66.
@@ -83,6 +84,7 @@ namespace AviUtl_dortevik_StageEditor
             if (System.IO.File.Exists(file_name) == false)
             {
                 MessageBox.Show("ファイルがありません", "エラー");
+                if (this.pictureBox_tilelist_obj.Image != null) this.pictureBox_tilelist_obj.Image.Dispose();
                 this.pictureBox_tilelist_obj.Image = null;
                 return;
             }
@@ -95,6 +97,7 @@ namespace AviUtl_dortevik_StageEditor
             this.pictureBox_tilelist_obj.Size = new Size(img.Size.Width, img.Size.Height);
 
             //PictureBoxに表示する
+            if (this.pictureBox_tilelist_obj.Image != null) this.pictureBox_tilelist_obj.Image.Dispose();
             this.pictureBox_tilelist_obj.Image = img;
 
             // The name in the text box, read above, becomes the stage's texture.

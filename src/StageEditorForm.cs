@@ -130,6 +130,7 @@ namespace AviUtl_dortevik_StageEditor
             map = new int[32, 24, 16];
             filename = null;
 
+            mapimg.Dispose();
             mapimg = new Bitmap(8192, 384);
             this.main_panel_pic.Image = mapimg;
 
@@ -139,9 +140,10 @@ namespace AviUtl_dortevik_StageEditor
             stageinfo.init_value();
             
             // New child forms are built each time because closing the tileset window disposes the
-            // old one. The old one is disposed, and a shown tileset window is shown again as the
+            // old one. The old ones are disposed, and a shown tileset window is shown again as the
             // new one, so painting and unticking use the window on screen.
             if (F_tileset != null) F_tileset.Dispose();
+            if (F_stageinfo != null) F_stageinfo.Dispose();
             F_tileset = new Form_tileset(ref this.stageinfo);
             F_stageinfo = new Form_stageinfo(this.stageinfo);           
             if (this.menu_main_edit_Wtileset.Checked) F_tileset.Show(this);
@@ -353,6 +355,7 @@ namespace AviUtl_dortevik_StageEditor
             p.DashStyle = DashStyle.Dash;
             g.DrawRectangle(p, bx * 16, by * 16, 16, 16);
             g.Dispose();
+            p.Dispose();
 
             //以前の選択ブロックを消す
             drawtexture(lpx, lby, lbpx, false);
@@ -521,22 +524,27 @@ namespace AviUtl_dortevik_StageEditor
                 // Reading stops once stageinfo.maxpage + 1 pages of 24 rows each are filled;
                 // maxpage must already be read from the system data lines above the map for the
                 // limit to hold.
-                while (sr.Peek() > -1 && by / 24 < (stageinfo.maxpage + 1))
+                try
                 {
-                    //ファイル情報取得
-                    str = sr.ReadLine();
-                
-                    //マップデータの行なら
-                    if (!check_opstr(str))
+                    while (sr.Peek() > -1 && by / 24 < (stageinfo.maxpage + 1))
                     {
-                        init_mapdata(str,by);
-                        by++;
+                        //ファイル情報取得
+                        str = sr.ReadLine();
+                
+                        //マップデータの行なら
+                        if (!check_opstr(str))
+                        {
+                            init_mapdata(str,by);
+                            by++;
+                        }
                     }
                 }
-
-                //閉じる
-                sr.Close();
-                sr.Dispose();      //オブジェクトアンロード＆削除
+                finally
+                {
+                    //閉じる
+                    sr.Close();
+                    sr.Dispose();      //オブジェクトアンロード＆削除
+                }
 
                 //マップを再描画する
                 reflesh_map();
@@ -544,6 +552,7 @@ namespace AviUtl_dortevik_StageEditor
                 this.toolStripStatusLabel_main.Text = "ファイルを開きました";
 
                 filename = file;
+                this.F_stageinfo.Dispose();
                 this.F_stageinfo = new Form_stageinfo(stageinfo);
             }
         }
@@ -712,6 +721,7 @@ namespace AviUtl_dortevik_StageEditor
                     }
                 }
             }
+            texture_img_b.Dispose();
 
             this.mapimg = mapimg_b;
 
@@ -753,6 +763,7 @@ namespace AviUtl_dortevik_StageEditor
                         }
                     }
                 }
+                texture_img_b.Dispose();
 
                 this.mapimg = mapimg_b;
                 //PictureBoxで描画
