@@ -3,9 +3,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.IO;
-using System.Runtime.CompilerServices;
 using System.Windows.Forms;
-using System.Drawing.Imaging;
 
 
 namespace AviUtl_dortevik_StageEditor
@@ -48,19 +46,17 @@ namespace AviUtl_dortevik_StageEditor
         }
         private void pictureBox_tilelist_obj_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
         {
-            int x, y, sa, m;
-            int ma;
+            int x, y, bx, by, px, bpx;
 
             x = e.X;
             y = e.Y;
             // The click position is in PictureBox coordinates, so scrolling the panel does not
             // shift it. Each tile is 16×16 pixels.
-            sa = x / 16;
-            m = y / 16;
+            bx = x / 16;
+            by = y / 16;
 
-            ma = sa / 16;
-
-            int mm = sa % 16;
+            px = bx / 16;
+            bpx = bx % 16;
 
             // Refresh clears the previous outline first. The outline is drawn straight onto the
             // control and is not kept, so any later repaint erases it.
@@ -68,20 +64,20 @@ namespace AviUtl_dortevik_StageEditor
             Graphics g = pictureBox_tilelist_obj.CreateGraphics();
             Pen p = new Pen(Color.Black, 1);
             p.DashStyle = DashStyle.Dash;
-            g.DrawRectangle(p, sa * 16, m * 16, 16, 16);
+            g.DrawRectangle(p, bx * 16, by * 16, 16, 16);
             g.Dispose();
             p.Dispose();
-            // Index = ma * 256 + m * 16 + mm, where mm is the column within a 16-tile-wide block
-            // of columns, m is the tile row and ma is that block. Example: click at (40, 72) gives
-            // sa=2, m=4, ma=0, mm=2, index 66.
-            blocknum = ma * 256 + m * 16 + mm;
+            // Index = px * 256 + by * 16 + bpx, where bpx is the column within a 16-tile-wide
+            // block of columns, by is the tile row and px is that block. Example: click at
+            // (40, 72) gives bx=2, by=4, px=0, bpx=2, index 66.
+            blocknum = px * 256 + by * 16 + bpx;
         }
 
         private void load_texture()
         {
             string file_name = this.textbox_tileset_texturename.Text;
 
-            if (System.IO.File.Exists(file_name) == false)
+            if (File.Exists(file_name) == false)
             {
                 MessageBox.Show("ファイルがありません", "エラー");
                 if (this.pictureBox_tilelist_obj.Image != null) this.pictureBox_tilelist_obj.Image.Dispose();
