@@ -281,8 +281,7 @@ namespace AviUtl_dortevik_StageEditor
             if (bx < 0 || bx >= 512 || by < 0 || by >= 24) return;
 
             //ステータスバーに位置など表示
-            string str = "Page : " + px + " ( " + bpx + ", " + by + " ) " + map[px, by, bpx];
-            this.toolStripStatusLabel_main.Text = str;
+            this.toolStripStatusLabel_main.Text = "Page : " + px + " ( " + bpx + ", " + by + " ) " + map[px, by, bpx];
             
             //右クリックドラッグでマップ編集
             if(e.Button==MouseButtons.Right){
@@ -467,9 +466,8 @@ namespace AviUtl_dortevik_StageEditor
                         sw.Write("\r\n");
                     }
 
-                    // The closing brace of the whole map table is written after page 31, so it
-                    // matches the loop bound only while game_maxpage stays 31.
-                    if (i != 31)
+                    // The closing brace of the whole map table is written after the last page.
+                    if (i != game_maxpage)
                         sw.Write("\t},\r\n");
                     else
                         sw.Write("\t}\r\n}\r\n\r\n");
@@ -484,7 +482,6 @@ namespace AviUtl_dortevik_StageEditor
         //ファイルを開く
         private void open_file()
         {
-            string open_file_name = null;
             OpenFileDialog openfiledlg = new OpenFileDialog();
             openfiledlg.FileName = "stage1.lua";
             openfiledlg.InitialDirectory = "";
@@ -494,11 +491,6 @@ namespace AviUtl_dortevik_StageEditor
             openfiledlg.RestoreDirectory = true;
 
             if (openfiledlg.ShowDialog() == DialogResult.OK)
-            {
-                open_file_name = openfiledlg.FileName;
-            }
-
-            if (open_file_name != null)
             {
                 open_file(openfiledlg.FileName);
             }
@@ -578,18 +570,17 @@ namespace AviUtl_dortevik_StageEditor
                 {
                     int start = str.IndexOf("stage\\\\") + "stage\\\\".Length;
                     int end = str.IndexOf("\"", start);
-                    string res = str.Substring(start, end - start);
-                    stageinfo.texture = res;
+                    stageinfo.texture = str.Substring(start, end - start);
                 }
                 else if (str.IndexOf("bg_color") != -1)
                 {
                     // Parsing starts at "0x" so that Convert.ToInt32 with base 16 accepts the
                     // prefix; the result is split into bytes, e.g. 0x0080ff gives red 0, green
                     // 128, blue 255.
-                    int start = str.IndexOf("0x") + 0;
+                    int start = str.IndexOf("0x");
                     string hstr = str.Substring(start);
 
-                    int res = System.Convert.ToInt32(hstr,16);
+                    int res = Convert.ToInt32(hstr,16);
                     int red = res / 65536;
                     int green = res / 256 % 256;
                     int blue = res % 256;
@@ -609,7 +600,7 @@ namespace AviUtl_dortevik_StageEditor
                 }
                 else if (str.IndexOf("maxpage") != -1)
                 {
-                    int start = str.IndexOf("0x") + 0;
+                    int start = str.IndexOf("0x");
                     string hstr = str.Substring(start);
 
                     // The file stores the page count, while stageinfo.maxpage holds the last page
@@ -618,7 +609,7 @@ namespace AviUtl_dortevik_StageEditor
                 }
                 else if (str.IndexOf("x = ") != -1)
                 {
-                    int start = str.IndexOf("0x") + 0;
+                    int start = str.IndexOf("0x");
                     string hstr = str.Substring(start);
 
                     // Undoes the packing made on save: 0x25 = 37 gives page 2 and column 5.
@@ -627,7 +618,7 @@ namespace AviUtl_dortevik_StageEditor
                 }
                 else if (str.IndexOf("y = ") != -1)
                 {
-                    int start = str.IndexOf("0x") + 0;
+                    int start = str.IndexOf("0x");
                     string hstr = str.Substring(start);
 
                     stageinfo.starty = Convert.ToInt32(hstr, 16);
@@ -647,7 +638,6 @@ namespace AviUtl_dortevik_StageEditor
             // "}"; a missing separator leaves that cell untouched.
             int start_t = str.IndexOf("{") + 1;
             int end = 0;
-            int numtmp = 0;
 
             for (int x = 0; x < 16; x++)    //選別
             {
@@ -658,8 +648,7 @@ namespace AviUtl_dortevik_StageEditor
 
                 if (end != -1)
                 {
-                    numtmp = Convert.ToInt32(str.Substring(start_t,end - start_t));
-                    map[page, y, x] = numtmp;
+                    map[page, y, x] = Convert.ToInt32(str.Substring(start_t,end - start_t));
 
                     start_t = end + 1;
                 }
@@ -670,15 +659,13 @@ namespace AviUtl_dortevik_StageEditor
         private void reflesh_map()
         {
             int bnum;           //ブロック番号
-            int bumnX, bnumY;   //ブロック番号から算出したブロック配置エリア上での座標
+            int bnumX, bnumY;   //ブロック番号から算出したブロック配置エリア上での座標
             int blockdot = 16;  //ブロックのドット数
             int maxpage = stageinfo.maxpage + 1;    //ページ数
 
             Color gcolor;
 
             string texture_path = stageinfo.texture; //スプライト画像名
-
-            Bitmap mapimg_b = this.mapimg;
 
             // The texture path is taken as it is, so it is resolved against the working directory;
             // with no file an error box is shown and nothing is drawn.
@@ -701,7 +688,7 @@ namespace AviUtl_dortevik_StageEditor
                         if (bnum != 0)      //0でない
                         {
                             //ブロック配置エリア上での座標取得
-                            bumnX = bnum % 16;
+                            bnumX = bnum % 16;
                             bnumY = bnum / 16;
 
                             //ブロック一個ずつ読み込んで書く
@@ -709,11 +696,11 @@ namespace AviUtl_dortevik_StageEditor
                             {
                                 for (int m = 0; m < blockdot; m++)
                                 {
-                                    gcolor = texture_img_b.GetPixel(bumnX * blockdot + m, bnumY * blockdot + n);
+                                    gcolor = texture_img_b.GetPixel(bnumX * blockdot + m, bnumY * blockdot + n);
                                     // Destination X is page * 256 + x * 16 + m, since a page is 16
                                     // blocks of 16 pixels; e.g. page 2, x 3, m 5 gives 512 + 48 +
                                     // 5 = 565.
-                                    mapimg_b.SetPixel(page * blockdot * blockdot + x * blockdot + m, y * blockdot + n, gcolor);
+                                    this.mapimg.SetPixel(page * blockdot * blockdot + x * blockdot + m, y * blockdot + n, gcolor);
                                 }
                             }
                         }
@@ -723,8 +710,6 @@ namespace AviUtl_dortevik_StageEditor
             }
             texture_img_b.Dispose();
 
-            this.mapimg = mapimg_b;
-
             //PictureBoxで描画
             this.main_panel_pic.Image = this.mapimg;
         }
@@ -732,16 +717,15 @@ namespace AviUtl_dortevik_StageEditor
         private void drawtexture(int px, int by, int bpx, bool rev)
         {
             int bnum = map[px, by, bpx];        //ブロック番号
-            int bumnX = bnum % 16;              //現在のブロックの座標
+            int bnumX = bnum % 16;              //現在のブロックの座標
             int bnumY = bnum / 16;
 
             Color gcolor;
             string texture_path = this.stageinfo.texture; //スプライト画像名
 
-            if (System.IO.File.Exists(texture_path))
+            if (File.Exists(texture_path))
             {
                 Bitmap texture_img_b = new Bitmap(texture_path);
-                Bitmap mapimg_b = this.mapimg;
 
 
                 //引数のpx,by,bpxにブロックを書く
@@ -749,29 +733,27 @@ namespace AviUtl_dortevik_StageEditor
                 {
                     for (int m = 0; m < 16; m++)
                     {
-                        gcolor = texture_img_b.GetPixel(bumnX * 16 + m, bnumY * 16 + n);
+                        gcolor = texture_img_b.GetPixel(bnumX * 16 + m, bnumY * 16 + n);
                         if (!rev)   //rev = true 反転
                         {
-                            mapimg_b.SetPixel(px * 16 * 16 + bpx * 16 + m, by * 16 + n, gcolor);
+                            this.mapimg.SetPixel(px * 16 * 16 + bpx * 16 + m, by * 16 + n, gcolor);
                         }
                         else
                         {
                             // A selected tile is marked by forcing its red channel to 255 while
                             // keeping green and blue.
-                            Color res = Color.FromArgb(255,(gcolor.G),(gcolor.B));
-                            mapimg_b.SetPixel(px * 16 * 16 + bpx * 16 + m, by * 16 + n, res);
+                            Color res = Color.FromArgb(255, gcolor.G, gcolor.B);
+                            this.mapimg.SetPixel(px * 16 * 16 + bpx * 16 + m, by * 16 + n, res);
                         }
                     }
                 }
                 texture_img_b.Dispose();
 
-                this.mapimg = mapimg_b;
                 //PictureBoxで描画
                 this.main_panel_pic.Image = this.mapimg;
             }
             else        //テクスチャが見つからない
             {
-                Bitmap mapimg_b = this.mapimg;
                 // With no texture file the cell is filled with the default Color, which is
                 // transparent black, so the background colour shows through.
                 gcolor = new Color();
@@ -781,11 +763,9 @@ namespace AviUtl_dortevik_StageEditor
                 {
                     for (int m = 0; m < 16; m++)
                     {
-                        mapimg_b.SetPixel(px * 16 * 16 + bpx * 16 + m, by * 16 + n, gcolor);
+                        this.mapimg.SetPixel(px * 16 * 16 + bpx * 16 + m, by * 16 + n, gcolor);
                     }
                 }
-
-                this.mapimg = mapimg_b;
 
                 this.main_panel_pic.Image = this.mapimg;
             }
@@ -832,7 +812,7 @@ namespace AviUtl_dortevik_StageEditor
 
             // Exits the process straight away so that no hidden or disposed child window keeps it
             // running.
-            System.Environment.Exit(0);
+            Environment.Exit(0);
         }
     }
 }
