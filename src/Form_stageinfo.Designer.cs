@@ -34,12 +34,12 @@ namespace AviUtl_dortevik_StageEditor
             this.label_stageinfo_time = new System.Windows.Forms.Label();
             this.groupBox_stageinfo_stage = new System.Windows.Forms.GroupBox();
             this.numUD_stageinfo_cam = new System.Windows.Forms.NumericUpDown();
-            this.label2 = new System.Windows.Forms.Label();
+            this.label_stageinfo_cam = new System.Windows.Forms.Label();
             this.groupBox_stageinfo_player = new System.Windows.Forms.GroupBox();
             this.label_stageinfo_startpage = new System.Windows.Forms.Label();
             this.numUD_stageinfo_starty = new System.Windows.Forms.NumericUpDown();
             this.numUD_stageinfo_startx = new System.Windows.Forms.NumericUpDown();
-            this.label1 = new System.Windows.Forms.Label();
+            this.label_stageinfo_starty = new System.Windows.Forms.Label();
             this.label_stageinfo_startx = new System.Windows.Forms.Label();
             this.numUD_stageinfo_startpage = new System.Windows.Forms.NumericUpDown();
             this.button_stageinfo_ok = new System.Windows.Forms.Button();
@@ -123,7 +123,7 @@ namespace AviUtl_dortevik_StageEditor
             this.groupBox_stageinfo_stage.Controls.Add(this.label_stageinfo_maxpage);
             this.groupBox_stageinfo_stage.Controls.Add(this.numUD_stageinfo_cam);
             this.groupBox_stageinfo_stage.Controls.Add(this.numUD_stageinfo_time);
-            this.groupBox_stageinfo_stage.Controls.Add(this.label2);
+            this.groupBox_stageinfo_stage.Controls.Add(this.label_stageinfo_cam);
             this.groupBox_stageinfo_stage.Controls.Add(this.label_stageinfo_time);
             this.groupBox_stageinfo_stage.Controls.Add(this.numUD_stageinfo_maxpage);
             this.groupBox_stageinfo_stage.Location = new System.Drawing.Point(12, 12);
@@ -146,21 +146,21 @@ namespace AviUtl_dortevik_StageEditor
             this.numUD_stageinfo_cam.TabIndex = 6;
             this.numUD_stageinfo_cam.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
-            // label2
+            // label_stageinfo_cam
             // 
-            this.label2.AutoSize = true;
-            this.label2.Location = new System.Drawing.Point(6, 70);
-            this.label2.Name = "label2";
-            this.label2.Size = new System.Drawing.Size(30, 12);
-            this.label2.TabIndex = 5;
-            this.label2.Text = "カメラ";
+            this.label_stageinfo_cam.AutoSize = true;
+            this.label_stageinfo_cam.Location = new System.Drawing.Point(6, 70);
+            this.label_stageinfo_cam.Name = "label_stageinfo_cam";
+            this.label_stageinfo_cam.Size = new System.Drawing.Size(30, 12);
+            this.label_stageinfo_cam.TabIndex = 5;
+            this.label_stageinfo_cam.Text = "カメラ";
             // 
             // groupBox_stageinfo_player
             // 
             this.groupBox_stageinfo_player.Controls.Add(this.label_stageinfo_startpage);
             this.groupBox_stageinfo_player.Controls.Add(this.numUD_stageinfo_starty);
             this.groupBox_stageinfo_player.Controls.Add(this.numUD_stageinfo_startx);
-            this.groupBox_stageinfo_player.Controls.Add(this.label1);
+            this.groupBox_stageinfo_player.Controls.Add(this.label_stageinfo_starty);
             this.groupBox_stageinfo_player.Controls.Add(this.label_stageinfo_startx);
             this.groupBox_stageinfo_player.Controls.Add(this.numUD_stageinfo_startpage);
             this.groupBox_stageinfo_player.Location = new System.Drawing.Point(12, 146);
@@ -205,14 +205,14 @@ namespace AviUtl_dortevik_StageEditor
             this.numUD_stageinfo_startx.TabIndex = 11;
             this.numUD_stageinfo_startx.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
-            // label1
+            // label_stageinfo_starty
             // 
-            this.label1.AutoSize = true;
-            this.label1.Location = new System.Drawing.Point(6, 70);
-            this.label1.Name = "label1";
-            this.label1.Size = new System.Drawing.Size(12, 12);
-            this.label1.TabIndex = 12;
-            this.label1.Text = "Y";
+            this.label_stageinfo_starty.AutoSize = true;
+            this.label_stageinfo_starty.Location = new System.Drawing.Point(6, 70);
+            this.label_stageinfo_starty.Name = "label_stageinfo_starty";
+            this.label_stageinfo_starty.Size = new System.Drawing.Size(12, 12);
+            this.label_stageinfo_starty.TabIndex = 12;
+            this.label_stageinfo_starty.Text = "Y";
             // 
             // label_stageinfo_startx
             // 
@@ -299,9 +299,9 @@ namespace AviUtl_dortevik_StageEditor
         private System.Windows.Forms.Label label_stageinfo_startx;
         private System.Windows.Forms.NumericUpDown numUD_stageinfo_startpage;
         private System.Windows.Forms.NumericUpDown numUD_stageinfo_starty;
-        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Label label_stageinfo_starty;
         private System.Windows.Forms.NumericUpDown numUD_stageinfo_cam;
-        private System.Windows.Forms.Label label2;
+        private System.Windows.Forms.Label label_stageinfo_cam;
         private System.Windows.Forms.Button button_stageinfo_ok;
         private System.Windows.Forms.Button button_stageinfo_cancel;
     }
